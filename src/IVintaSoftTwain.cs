@@ -50,7 +50,7 @@ namespace BriteNo
         [DispId(0x1b), MethodImpl(MethodImplOptions.InternalCall)]
         bool Device_AcquireImage();
         [DispId(0x1c), MethodImpl(MethodImplOptions.InternalCall)]
-        ACQUIREMODALSTATE Device_AcquireImageModal();
+        enumAcquireModalState Device_AcquireImageModal();
         [DispId(0x1d), MethodImpl(MethodImplOptions.InternalCall)]
         void Device_CancelImageTransfer();
         [DispId(30), MethodImpl(MethodImplOptions.InternalCall)]
@@ -92,7 +92,7 @@ namespace BriteNo
         [DispId(0x57), MethodImpl(MethodImplOptions.InternalCall)]
         bool Device_Cap_IsSupported();
         [DispId(0x58), MethodImpl(MethodImplOptions.InternalCall)]
-        DEVICECAPABILITYUSAGEMODE Device_Cap_GetUsageMode();
+        enumDeviceCapabilityUsageMode Device_Cap_GetUsageMode();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x5a)]
         bool Device_Cap_Get();
         [DispId(0x5b), MethodImpl(MethodImplOptions.InternalCall)]
@@ -100,7 +100,7 @@ namespace BriteNo
         [DispId(0x6b), MethodImpl(MethodImplOptions.InternalCall)]
         string Device_Camera_GetName([In] int index);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6c)]
-        DEVICECAPABILITYDEVICECAMERATYPE Device_Camera_GetType([In] int index);
+        enumDeviceCameraType Device_Camera_GetType([In] int index);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6e)]
         bool Device_Cameras_EnableSelectedCamera();
         [DispId(0x6f), MethodImpl(MethodImplOptions.InternalCall)]
@@ -132,7 +132,7 @@ namespace BriteNo
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7d)]
         object AcquiredImages_GetImageAsByteArray([In] int index);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x7e)]
-        string AcquiredImages_GetImageAsBase64String([In] int index, [In] TWAINIMAGEENCODERTYPE imageFileFormat);
+        string AcquiredImages_GetImageAsBase64String([In] int index, [In] enumTwainImageEncoderType imageFileFormat);
         [DispId(0x7f), MethodImpl(MethodImplOptions.InternalCall)]
         bool AcquiredImages_ChangeBrightness([In] int index, [In] int brightness);
         [DispId(0x80), MethodImpl(MethodImplOptions.InternalCall)]
@@ -140,7 +140,7 @@ namespace BriteNo
         [DispId(0x81), MethodImpl(MethodImplOptions.InternalCall)]
         bool AcquiredImages_Crop([In] int index, [In] int x, [In] int y, [In] int width, [In] int height);
         [DispId(130), MethodImpl(MethodImplOptions.InternalCall)]
-        bool AcquiredImages_Deskew([In] int index, [In] IMAGEPROCESSINGBORDERCOLOR borderColor, [In] int scanIntervalX, [In] int scanIntervalY);
+        bool AcquiredImages_Deskew([In] int index, [In] enumImageProcessingBorderColor borderColor, [In] int scanIntervalX, [In] int scanIntervalY);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x83)]
         bool AcquiredImages_Despeckle([In] int index, [In] int level1, [In] int level2, [In] int radius, [In] int level3);
         [DispId(0x84), MethodImpl(MethodImplOptions.InternalCall)]
@@ -148,9 +148,9 @@ namespace BriteNo
         [DispId(0x85), MethodImpl(MethodImplOptions.InternalCall)]
         bool AcquiredImages_IsBlank([In] int index, [In] float maxNoiseLevel, out float currentNoiseLevel);
         [DispId(0x86), MethodImpl(MethodImplOptions.InternalCall)]
-        bool AcquiredImages_ResizeCanvas([In] int index, [In] int canvasWidth, [In] int canvasHeight, [In] IMAGEPROCESSINGBORDERCOLOR borderColor, [In] int imageXPosition, [In] int imageYPosition);
+        bool AcquiredImages_ResizeCanvas([In] int index, [In] int canvasWidth, [In] int canvasHeight, [In] enumImageProcessingBorderColor borderColor, [In] int imageXPosition, [In] int imageYPosition);
         [DispId(0x87), MethodImpl(MethodImplOptions.InternalCall)]
-        bool AcquiredImages_Rotate([In] int index, [In] float rotationAngle, [In] IMAGEPROCESSINGBORDERCOLOR borderColor);
+        bool AcquiredImages_Rotate([In] int index, [In] float rotationAngle, [In] enumImageProcessingBorderColor borderColor);
         [DispId(0x88), MethodImpl(MethodImplOptions.InternalCall)]
         bool AcquiredImages_InvertImage([In] int index);
         [DispId(0x89), MethodImpl(MethodImplOptions.InternalCall)]
@@ -160,7 +160,7 @@ namespace BriteNo
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x9c)]
         void FtpUpload_SetServerAdvancedParams([In] bool passiveMode, [In] int timeout);
         [DispId(0x9d), MethodImpl(MethodImplOptions.InternalCall)]
-        bool FtpUpload_SetProxyServerParams([In] FTPLOGONTYPE proxyType, [MarshalAs(UnmanagedType.BStr), In] string host, [In] int port, [MarshalAs(UnmanagedType.BStr), In] string user, [MarshalAs(UnmanagedType.BStr), In] string password);
+        bool FtpUpload_SetProxyServerParams([In] enumFtpLogOnType proxyType, [MarshalAs(UnmanagedType.BStr), In] string host, [In] int port, [MarshalAs(UnmanagedType.BStr), In] string user, [MarshalAs(UnmanagedType.BStr), In] string password);
         [DispId(0x9e), MethodImpl(MethodImplOptions.InternalCall)]
         bool FtpUpload_AddFile([MarshalAs(UnmanagedType.BStr), In] string fileName, [In] int index);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x9f)]
@@ -198,8 +198,17 @@ namespace BriteNo
         [DispId(0xc0), MethodImpl(MethodImplOptions.InternalCall)]
         string GetPathToTempDir();
         [DispId(0xc1), MethodImpl(MethodImplOptions.InternalCall)]
-        string AcquiredImages_GetImageTileAsBase64String([In] int index, [In] TWAINIMAGEENCODERTYPE imageFileFormat, [In] float scaleX, [In] float scaleY, [In] int x, [In] int y, [In] int width, [In] int height);
+        string AcquiredImages_GetImageTileAsBase64String([In] int index, [In] enumTwainImageEncoderType imageFileFormat, [In] float scaleX, [In] float scaleY, [In] int x, [In] int y, [In] int width, [In] int height);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc5)]
-        string AcquiredImages_GetImageThumbnailAsBase64String([In] int index, [In] TWAINIMAGEENCODERTYPE imageFileFormat, [In] int width, [In] int height);
+        string AcquiredImages_GetImageThumbnailAsBase64String([In] int index, [In] enumTwainImageEncoderType imageFileFormat, [In] int width, [In] int height);
+    }
+
+    /// <summary>
+    /// The interface callers create the control with: new VintaSoftTwain() makes a
+    /// VintaSoftTwainClass, which serves both the calls and the events.
+    /// </summary>
+    [ComImport, Guid("1169E0CC-9E76-11D7-B1D8-FB63945DE96D"), CoClass(typeof(VintaSoftTwainClass))]
+    public interface VintaSoftTwain : IVintaSoftTwain, _IVintaSoftTwainEvents_Event
+    {
     }
 }

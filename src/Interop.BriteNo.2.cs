@@ -89,6 +89,30 @@ namespace BriteNo
 	}
 	
 	/// <summary>Event interface for VintaSoft TWAIN SDK ActiveX v8.2</summary>
+	[ComEventInterface(typeof(_IVintaSoftTwainEvents), typeof(_IVintaSoftTwainEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface _IVintaSoftTwainEvents_Event
+	{
+		event _IVintaSoftTwainEvents_DeviceManager_OpenedDeviceChangingEventHandler DeviceManager_OpenedDeviceChanging;
+		event _IVintaSoftTwainEvents_DeviceManager_OpenedDeviceChangedEventHandler DeviceManager_OpenedDeviceChanged;
+		event _IVintaSoftTwainEvents_Device_ImageAcquiringEventHandler Device_ImageAcquiring;
+		event _IVintaSoftTwainEvents_Device_ImageAcquiringProgressEventHandler Device_ImageAcquiringProgress;
+		event _IVintaSoftTwainEvents_Device_ImageAcquiredEventHandler Device_ImageAcquired;
+		event _IVintaSoftTwainEvents_Device_ScanCanceledEventHandler Device_ScanCanceled;
+		event _IVintaSoftTwainEvents_Device_ScanFailedEventHandler Device_ScanFailed;
+		event _IVintaSoftTwainEvents_Device_ScanCompletedEventHandler Device_ScanCompleted;
+		event _IVintaSoftTwainEvents_Device_UserInterfaceClosedEventHandler Device_UserInterfaceClosed;
+		event _IVintaSoftTwainEvents_Device_AsyncEventEventHandler Device_AsyncEvent;
+		event _IVintaSoftTwainEvents_AcquiredImages_ImageProcessingProgressEventHandler AcquiredImages_ImageProcessingProgress;
+		event _IVintaSoftTwainEvents_HttpUpload_ProgressChangedEventHandler HttpUpload_ProgressChanged;
+		event _IVintaSoftTwainEvents_HttpUpload_StatusChangedEventHandler HttpUpload_StatusChanged;
+		event _IVintaSoftTwainEvents_HttpUpload_CompletedEventHandler HttpUpload_Completed;
+		event _IVintaSoftTwainEvents_FtpUpload_ProgressChangedEventHandler FtpUpload_ProgressChanged;
+		event _IVintaSoftTwainEvents_FtpUpload_StatusChangedEventHandler FtpUpload_StatusChanged;
+		event _IVintaSoftTwainEvents_FtpUpload_CompletedEventHandler FtpUpload_Completed;
+		event _IVintaSoftTwainEvents_Device_ScanFinishedEventHandler Device_ScanFinished;
+	}
+	
+	/// <summary>Event interface for VintaSoft TWAIN SDK ActiveX v8.2</summary>
 	[ComVisible(false)]
 	public delegate void _IVintaSoftTwainEvents_AcquiredImages_ImageProcessingProgressEventHandler(short progress, bool canCancel, [In, Out] ref bool cancel);
 	/// <summary>Event interface for VintaSoft TWAIN SDK ActiveX v8.2</summary>

@@ -103,7 +103,7 @@ namespace BriteNo {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.ACQUIREMODALSTATE")]
         [System.Runtime.InteropServices.DispIdAttribute(28)]
-        public virtual extern BriteNo.ACQUIREMODALSTATE Device_AcquireImageModal();
+        public virtual extern BriteNo.enumAcquireModalState Device_AcquireImageModal();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(29)]
@@ -240,7 +240,7 @@ namespace BriteNo {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.DEVICECAPABILITYUSAGEMODE")]
         [System.Runtime.InteropServices.DispIdAttribute(88)]
-        public virtual extern BriteNo.DEVICECAPABILITYUSAGEMODE Device_Cap_GetUsageMode();
+        public virtual extern BriteNo.enumDeviceCapabilityUsageMode Device_Cap_GetUsageMode();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(90)]
@@ -262,7 +262,7 @@ namespace BriteNo {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.DEVICECAPABILITYDEVICECAMERATYPE")]
         [System.Runtime.InteropServices.DispIdAttribute(108)]
-        public virtual extern BriteNo.DEVICECAPABILITYDEVICECAMERATYPE Device_Camera_GetType(int index);
+        public virtual extern BriteNo.enumDeviceCameraType Device_Camera_GetType(int index);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(110)]
@@ -357,7 +357,7 @@ namespace BriteNo {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispIdAttribute(126)]
-        public virtual extern string AcquiredImages_GetImageAsBase64String(int index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.TWAINIMAGEENCODERTYPE")] BriteNo.TWAINIMAGEENCODERTYPE imageFileFormat);
+        public virtual extern string AcquiredImages_GetImageAsBase64String(int index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.TWAINIMAGEENCODERTYPE")] BriteNo.enumTwainImageEncoderType imageFileFormat);
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(127)]
         public virtual extern bool AcquiredImages_ChangeBrightness(int index, int brightness);
@@ -378,7 +378,7 @@ namespace BriteNo {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(130)]
-        public virtual extern bool AcquiredImages_Deskew(int index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.IMAGEPROCESSINGBORDERCOLOR")] BriteNo.IMAGEPROCESSINGBORDERCOLOR borderColor, int scanIntervalX, int scanIntervalY);
+        public virtual extern bool AcquiredImages_Deskew(int index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.IMAGEPROCESSINGBORDERCOLOR")] BriteNo.enumImageProcessingBorderColor borderColor, int scanIntervalX, int scanIntervalY);
         
         /// <summary>
         /// The four integer levels and the radius are forwarded as-is, and the order of the
@@ -407,7 +407,7 @@ namespace BriteNo {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(134)]
-        public virtual extern bool AcquiredImages_ResizeCanvas(int index, int canvasWidth, int canvasHeight, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.IMAGEPROCESSINGBORDERCOLOR")] BriteNo.IMAGEPROCESSINGBORDERCOLOR borderColor, int imageXPosition, int imageYPosition);
+        public virtual extern bool AcquiredImages_ResizeCanvas(int index, int canvasWidth, int canvasHeight, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.IMAGEPROCESSINGBORDERCOLOR")] BriteNo.enumImageProcessingBorderColor borderColor, int imageXPosition, int imageYPosition);
         
         /// <summary>
         /// The rotation angle is a float, so fractional angles can be expressed. The border colour
@@ -415,7 +415,7 @@ namespace BriteNo {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(135)]
-        public virtual extern bool AcquiredImages_Rotate(int index, float rotationAngle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.IMAGEPROCESSINGBORDERCOLOR")] BriteNo.IMAGEPROCESSINGBORDERCOLOR borderColor);
+        public virtual extern bool AcquiredImages_Rotate(int index, float rotationAngle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.IMAGEPROCESSINGBORDERCOLOR")] BriteNo.enumImageProcessingBorderColor borderColor);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(136)]
@@ -445,7 +445,7 @@ namespace BriteNo {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(157)]
-        public virtual extern bool FtpUpload_SetProxyServerParams([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.FTPLOGONTYPE")] BriteNo.FTPLOGONTYPE proxyType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string host, int port, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string user, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string password);
+        public virtual extern bool FtpUpload_SetProxyServerParams([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.FTPLOGONTYPE")] BriteNo.enumFtpLogOnType proxyType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string host, int port, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string user, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string password);
         
         /// <summary>
         /// index pairs the remote file name with an image in the acquired images list.
@@ -548,7 +548,7 @@ namespace BriteNo {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispIdAttribute(193)]
-        public virtual extern string AcquiredImages_GetImageTileAsBase64String(int index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.TWAINIMAGEENCODERTYPE")] BriteNo.TWAINIMAGEENCODERTYPE imageFileFormat, float scaleX, float scaleY, int x, int y, int width, int height);
+        public virtual extern string AcquiredImages_GetImageTileAsBase64String(int index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.TWAINIMAGEENCODERTYPE")] BriteNo.enumTwainImageEncoderType imageFileFormat, float scaleX, float scaleY, int x, int y, int width, int height);
         
         /// <summary>
         /// Thumbnail width and height are integers in the same units the component uses for image
@@ -557,6 +557,6 @@ namespace BriteNo {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.InteropServices.DispIdAttribute(197)]
-        public virtual extern string AcquiredImages_GetImageThumbnailAsBase64String(int index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.TWAINIMAGEENCODERTYPE")] BriteNo.TWAINIMAGEENCODERTYPE imageFileFormat, int width, int height);
+        public virtual extern string AcquiredImages_GetImageThumbnailAsBase64String(int index, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I4)] [System.Runtime.InteropServices.ComAliasNameAttribute("BriteNo.TWAINIMAGEENCODERTYPE")] BriteNo.enumTwainImageEncoderType imageFileFormat, int width, int height);
     }
 }
