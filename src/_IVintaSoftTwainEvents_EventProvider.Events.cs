@@ -1,9 +1,43 @@
 namespace BriteNo
 {
     using System;
+    using System.Runtime.InteropServices;
+    using System.Threading;
 
     internal sealed partial class _IVintaSoftTwainEvents_EventProvider
     {
+        /// <summary>
+        /// Runs when the provider is collected, and from Dispose when the runtime releases the
+        /// control: every sink helper still in the list is unadvised by its cookie, then the
+        /// connection point is released.
+        /// </summary>
+        ~_IVintaSoftTwainEvents_EventProvider()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                // Null when no handler was ever added, or after the last one was removed.
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+                // A finalizer must not throw, so a failure to unadvise or release ends it here.
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
+        }
+
         /// <summary>
         /// The events of _IVintaSoftTwainEvents_Event, which the runtime calls for += and -= on the
         /// control: each accessor goes to the add or remove method of the same event.
