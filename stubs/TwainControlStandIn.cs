@@ -70,7 +70,7 @@ namespace BriteNo.Stubs
         private readonly List<Page> pages = new List<Page>();
         private readonly Queue<enumAcquireModalState> modalStates = new Queue<enumAcquireModalState>();
         private _IVintaSoftTwainEvents_Event provider;
-        private int feederPages, selected = -1;
+        private int feederPages, selected = -1, opened = -1;
         private bool managerOpen, deviceOpen, enabled, transferCanceled, feederStopped, uploadCanceled;
         private float resolution = 100, left, top, right = 8.5f, bottom = 11;
         private string debugPath;
@@ -203,6 +203,7 @@ namespace BriteNo.Stubs
                 return false;
             Raise(s => s.DeviceManager_OpenedDeviceChanging());
             deviceOpen = true;
+            opened = selected;
             Raise(s => s.DeviceManager_OpenedDeviceChanged());
             return true;
         }
@@ -221,7 +222,7 @@ namespace BriteNo.Stubs
             if (!deviceOpen)
                 return false;
             enabled = true;
-            Raise(s => s.Device_AsyncEvent(DeviceOnlineEvent, devices[selected], 0, 100, 1, resolution, resolution, 0, (uint) feederPages, 0, 0));
+            Raise(s => s.Device_AsyncEvent(DeviceOnlineEvent, devices[opened], 0, 100, 1, resolution, resolution, 0, (uint) feederPages, 0, 0));
             return true;
         }
 
@@ -253,7 +254,7 @@ namespace BriteNo.Stubs
             transferCanceled = feederStopped = false;
             bool canceled = false, failed = feederPages == 0;
             if (failed)
-                Report(enumAcquireModalState.ACQUIREMODALSTATE_ScanFailed, s => s.Device_ScanFailed("The feeder of " + devices[selected] + " is empty."));
+                Report(enumAcquireModalState.ACQUIREMODALSTATE_ScanFailed, s => s.Device_ScanFailed("The feeder of " + devices[opened] + " is empty."));
             while (feederPages > 0 && !feederStopped && !canceled)
             {
                 Report(enumAcquireModalState.ACQUIREMODALSTATE_ImageAcquiring, s => s.Device_ImageAcquiring());
