@@ -17,8 +17,10 @@ VintaSoftTwain twain = OperatingSystem.IsWindows()
     ? new VintaSoftTwain()
     : new TwainControlStandIn(3, "Flatbed Scanner", "Sheet-fed Scanner");
 int acquired = 0;
+string failure = null;
 twain.Device_ImageAcquired += () => Console.WriteLine($"Device_ImageAcquired: page {++acquired}");
 twain.Device_ScanFinished += () => Console.WriteLine("Device_ScanFinished");
+twain.Device_ScanFailed += error => Console.Error.WriteLine($"Device_ScanFailed: {failure = error}");
 
 twain.DeviceManager_Open();
 string deviceName = args[0];
@@ -28,18 +30,19 @@ if (twain.DeviceManager_FindDevice(ref deviceName) < 0)
     twain.DeviceManager_Close();
     return 1;
 }
-twain.Device_Open();
-twain.Device_Enable();
-twain.Device_AcquireImage();
+if (!twain.Device_Open() || !twain.Device_Enable() || !twain.Device_AcquireImage())
+    Console.Error.WriteLine(failure = $"The device \"{deviceName}\" cannot be opened and scanned.");
 
 Directory.CreateDirectory(args[1]);
 for (int i = 0; i < acquired; i++)
 {
     string file = Path.Combine(args[1], $"page{i + 1}.bmp");
-    twain.AcquiredImages_Save(i, file);
-    Console.WriteLine($"{twain.AcquiredImages_GetImageWidth(i)} x {twain.AcquiredImages_GetImageHeight(i)} pixels: {file}");
+    if (twain.AcquiredImages_Save(i, file))
+        Console.WriteLine($"{twain.AcquiredImages_GetImageWidth(i)} x {twain.AcquiredImages_GetImageHeight(i)} pixels: {file}");
+    else
+        Console.Error.WriteLine(failure = $"Page {i + 1} cannot be saved as {file}.");
 }
 twain.Device_Close();
 twain.DeviceManager_Close();
 (twain as IDisposable)?.Dispose();
-return 0;
+return failure == null ? 0 : 1;
