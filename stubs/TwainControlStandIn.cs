@@ -71,7 +71,9 @@ namespace BriteNo.Stubs
         private readonly Queue<enumAcquireModalState> modalStates = new Queue<enumAcquireModalState>();
         private _IVintaSoftTwainEvents_Event provider;
         private int feederPages, selected = -1, opened = -1;
-        private bool managerOpen, deviceOpen, enabled, transferCanceled, feederStopped, uploadCanceled;
+        private bool managerOpen, enabled, transferCanceled, feederStopped, uploadCanceled;
+        /// <summary>A device is open from Device_Open to Device_Close; opened is its index.</summary>
+        private bool deviceOpen => opened >= 0;
         private float resolution = 100, left, top, right = 8.5f, bottom = 11;
         private string debugPath;
         private (string Host, int Port, string User, string Password, string Account) ftpServer;
@@ -202,7 +204,6 @@ namespace BriteNo.Stubs
             if (!ValidDevice(selected) || deviceOpen)
                 return false;
             Raise(s => s.DeviceManager_OpenedDeviceChanging());
-            deviceOpen = true;
             opened = selected;
             Raise(s => s.DeviceManager_OpenedDeviceChanged());
             return true;
@@ -236,7 +237,8 @@ namespace BriteNo.Stubs
         public bool Device_Close()
         {
             bool wasOpen = deviceOpen;
-            deviceOpen = enabled = false;
+            opened = -1;
+            enabled = false;
             return wasOpen;
         }
 
