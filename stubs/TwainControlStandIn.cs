@@ -154,7 +154,7 @@ namespace BriteNo.Stubs
         public event _IVintaSoftTwainEvents_FtpUpload_CompletedEventHandler FtpUpload_Completed { add => Events.FtpUpload_Completed += value; remove => Unhook(() => Events.FtpUpload_Completed -= value); }
         public event _IVintaSoftTwainEvents_Device_ScanFinishedEventHandler Device_ScanFinished { add => Events.Device_ScanFinished += value; remove => Unhook(() => Events.Device_ScanFinished -= value); }
 
-        // ---- Device manager and devices (J2, J3) ----
+        // ---- Device manager and devices ----
 
         private bool ValidDevice(int index) => managerOpen && index >= 0 && index < devices.Length;
 
@@ -242,7 +242,7 @@ namespace BriteNo.Stubs
             return wasOpen;
         }
 
-        // ---- Acquisition (J4) ----
+        // ---- Acquisition ----
 
         private void Report(enumAcquireModalState state, Action<_IVintaSoftTwainEvents> call, [CallerArgumentExpression(nameof(call))] string name = null)
         {
@@ -316,7 +316,7 @@ namespace BriteNo.Stubs
             return true;
         }
 
-        // ---- Settings and capabilities (J5) ----
+        // ---- Settings and capabilities ----
 
         public object Device_GetSettings() => Device_Caps_Serialize();
 
@@ -385,7 +385,7 @@ namespace BriteNo.Stubs
             ? string.Join(", ", values.Cast<object>().Select(v => Convert.ToDouble(v, CultureInfo.InvariantCulture).ToString("F" + digitsAfterPoint, CultureInfo.InvariantCulture)))
             : null;
 
-        // ---- Acquired images (J6, J8) ----
+        // ---- Acquired images ----
 
         private Page At(int index) => index >= 0 && index < pages.Count ? pages[index] : null;
 
@@ -486,7 +486,7 @@ namespace BriteNo.Stubs
             return result;
         }
 
-        // ---- Image processing (J7) ----
+        // ---- Image processing ----
 
         /// <summary>
         /// Reports progress to the handlers; when one cancels, the image stays as it was and the
@@ -576,7 +576,7 @@ namespace BriteNo.Stubs
             return measured && noise <= maxNoiseLevel;
         }
 
-        // ---- Uploads (J9, J10): parameters kept, events raised, nothing sent ----
+        // ---- Uploads: parameters kept, events raised, nothing sent ----
 
         public bool FtpUpload_SetServerParams(string host, int port, string user, string password, string account)
         {
@@ -688,7 +688,7 @@ namespace BriteNo.Stubs
 
         public void HttpUpload_Cancel() => uploadCanceled = true;
 
-        // ---- Licence, debug log, temp folder (J11, J12) ----
+        // ---- Licence, debug log, temp folder ----
 
         /// <summary>The stand-in is no licence server: it always refuses, and everything runs unregistered.</summary>
         public bool Register(string user, string email, string regCode) => false;

@@ -11,7 +11,7 @@ public class BindingTests
     static bool IsInternalCall(MethodInfo method) =>
         (method.MethodImplementationFlags & MethodImplAttributes.InternalCall) != 0;
 
-    // J1: new VintaSoftTwain() makes a VintaSoftTwainClass, and each call of IVintaSoftTwain
+    // new VintaSoftTwain() makes a VintaSoftTwainClass, and each call of IVintaSoftTwain
     // reaches the member of the control with the same DispId, supplied by the runtime.
     [Fact]
     public void EveryInterfaceMemberIsBoundToTheClassByItsDispId()

@@ -18,7 +18,6 @@ public class EventTests
         return control;
     }
 
-    // J13
     [Fact]
     public void HandlersReceiveTheScansEventsInOrder()
     {
@@ -156,7 +155,6 @@ public class EventTests
         Assert.Equal(new[] { "other" }, log);
     }
 
-    // J14
     [Fact]
     public void ReleasingTheControlDisconnectsEveryHandler()
     {
