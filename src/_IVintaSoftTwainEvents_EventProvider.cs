@@ -573,7 +573,7 @@ namespace BriteNo
                         // delegates the whole invocation list. A new delegate built from the same
                         // method and instance therefore matches. Helpers made for other events
                         // hold null here and are skipped.
-                        if ((helper.m_AcquiredImages_ImageProcessingProgressDelegate != null) && ((helper.m_AcquiredImages_ImageProcessingProgressDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_AcquiredImages_ImageProcessingProgressDelegate != null) && helper.m_AcquiredImages_ImageProcessingProgressDelegate.Equals(obj0))
                         {
                             // The helper leaves the list before Unadvise runs. If Unadvise throws,
                             // the helper is already out of the list.
@@ -619,7 +619,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_AsyncEventDelegate != null) && ((helper.m_Device_AsyncEventDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_Device_AsyncEventDelegate != null) && helper.m_Device_AsyncEventDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -654,7 +654,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ImageAcquiredDelegate != null) && ((helper.m_Device_ImageAcquiredDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_Device_ImageAcquiredDelegate != null) && helper.m_Device_ImageAcquiredDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -689,7 +689,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ImageAcquiringDelegate != null) && ((helper.m_Device_ImageAcquiringDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_Device_ImageAcquiringDelegate != null) && helper.m_Device_ImageAcquiringDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -725,7 +725,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ImageAcquiringProgressDelegate != null) && ((helper.m_Device_ImageAcquiringProgressDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_Device_ImageAcquiringProgressDelegate != null) && helper.m_Device_ImageAcquiringProgressDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -760,7 +760,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ScanCanceledDelegate != null) && ((helper.m_Device_ScanCanceledDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_Device_ScanCanceledDelegate != null) && helper.m_Device_ScanCanceledDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -795,7 +795,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ScanCompletedDelegate != null) && ((helper.m_Device_ScanCompletedDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_Device_ScanCompletedDelegate != null) && helper.m_Device_ScanCompletedDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -830,7 +830,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ScanFailedDelegate != null) && ((helper.m_Device_ScanFailedDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_Device_ScanFailedDelegate != null) && helper.m_Device_ScanFailedDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -865,7 +865,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ScanFinishedDelegate != null) && ((helper.m_Device_ScanFinishedDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_Device_ScanFinishedDelegate != null) && helper.m_Device_ScanFinishedDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -900,7 +900,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_UserInterfaceClosedDelegate != null) && ((helper.m_Device_UserInterfaceClosedDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_Device_UserInterfaceClosedDelegate != null) && helper.m_Device_UserInterfaceClosedDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -936,7 +936,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_DeviceManager_OpenedDeviceChangedDelegate != null) && ((helper.m_DeviceManager_OpenedDeviceChangedDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_DeviceManager_OpenedDeviceChangedDelegate != null) && helper.m_DeviceManager_OpenedDeviceChangedDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -972,7 +972,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_DeviceManager_OpenedDeviceChangingDelegate != null) && ((helper.m_DeviceManager_OpenedDeviceChangingDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_DeviceManager_OpenedDeviceChangingDelegate != null) && helper.m_DeviceManager_OpenedDeviceChangingDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1007,7 +1007,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_FtpUpload_CompletedDelegate != null) && ((helper.m_FtpUpload_CompletedDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_FtpUpload_CompletedDelegate != null) && helper.m_FtpUpload_CompletedDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1042,7 +1042,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_FtpUpload_ProgressChangedDelegate != null) && ((helper.m_FtpUpload_ProgressChangedDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_FtpUpload_ProgressChangedDelegate != null) && helper.m_FtpUpload_ProgressChangedDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1077,7 +1077,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_FtpUpload_StatusChangedDelegate != null) && ((helper.m_FtpUpload_StatusChangedDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_FtpUpload_StatusChangedDelegate != null) && helper.m_FtpUpload_StatusChangedDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1112,7 +1112,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_HttpUpload_CompletedDelegate != null) && ((helper.m_HttpUpload_CompletedDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_HttpUpload_CompletedDelegate != null) && helper.m_HttpUpload_CompletedDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1147,7 +1147,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_HttpUpload_ProgressChangedDelegate != null) && ((helper.m_HttpUpload_ProgressChangedDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_HttpUpload_ProgressChangedDelegate != null) && helper.m_HttpUpload_ProgressChangedDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1182,7 +1182,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_HttpUpload_StatusChangedDelegate != null) && ((helper.m_HttpUpload_StatusChangedDelegate.Equals(obj0) ? 1 : 0) != 0))
+                        if ((helper.m_HttpUpload_StatusChangedDelegate != null) && helper.m_HttpUpload_StatusChangedDelegate.Equals(obj0))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
