@@ -47,21 +47,17 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 // Null before the first subscription and after the last one was removed.
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                // Advise hands the helper to the COM object as an event sink. num is the cookie
-                // Unadvise needs later to drop exactly this connection. If Advise throws, nothing
-                // reaches the list.
-                this.m_ConnectionPoint.Advise(helper, out num);
-                // Kept on the helper because removal finds the helper by its delegate and then
-                // needs this cookie.
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                // Advise hands the helper to the COM object as an event sink. The cookie is what
+                // Unadvise needs later to drop exactly this connection; it is kept on the helper
+                // because removal finds the helper by its delegate and then needs it. If Advise
+                // throws, nothing reaches the list.
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // Only this one delegate field is set, so this helper serves a single event kind
                 // and only the matching remove method can find it. A null obj0 leaves the field
                 // null, and no remove method will ever match that helper.
@@ -84,15 +80,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_Device_AsyncEventDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -111,15 +104,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_Device_ImageAcquiredDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -138,15 +128,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_Device_ImageAcquiringDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -165,15 +152,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_Device_ImageAcquiringProgressDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -191,15 +175,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_Device_ScanCanceledDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -218,15 +199,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_Device_ScanCompletedDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -244,15 +222,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_Device_ScanFailedDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -270,15 +245,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_Device_ScanFinishedDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -297,15 +269,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_Device_UserInterfaceClosedDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -324,15 +293,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DeviceManager_OpenedDeviceChangedDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -351,15 +317,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DeviceManager_OpenedDeviceChangingDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -377,15 +340,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_FtpUpload_CompletedDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -404,15 +364,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_FtpUpload_ProgressChangedDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -431,15 +388,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_FtpUpload_StatusChangedDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -458,15 +412,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_HttpUpload_CompletedDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -485,15 +436,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_HttpUpload_ProgressChangedDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -512,15 +460,12 @@ namespace BriteNo
             Monitor.Enter(this);
             try
             {
-                _IVintaSoftTwainEvents_SinkHelper helper;
-                int num;
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
-                helper = new _IVintaSoftTwainEvents_SinkHelper();
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_HttpUpload_StatusChangedDelegate = obj0;
                 this.m_aEventSinkHelpers.Add(helper);
             }
