@@ -484,7 +484,7 @@ namespace BriteNo
             IConnectionPoint ppCP = null;
             // Interface id of the outgoing event interface. It has to match the one the COM object
             // exposes, or FindConnectionPoint fails and no handler can subscribe.
-            Guid riid = new Guid(new byte[] { 206, 224, 105, 17, 118, 158, 215, 17, 177, 216, 251, 99, 148, 93, 233, 109 });
+            Guid riid = typeof(_IVintaSoftTwainEvents).GUID;
             // A failing HRESULT surfaces here as an exception. m_ConnectionPoint then stays null,
             // the caller's lock is released by its finally, and the next add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
