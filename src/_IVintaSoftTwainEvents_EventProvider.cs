@@ -39,7 +39,7 @@ namespace BriteNo
         /// cookie. Adding the same delegate twice makes two connections, the handler runs twice per
         /// event, and it has to be removed twice.
         /// </summary>
-        public void add_AcquiredImages_ImageProcessingProgress(_IVintaSoftTwainEvents_AcquiredImages_ImageProcessingProgressEventHandler obj0)
+        public void add_AcquiredImages_ImageProcessingProgress(_IVintaSoftTwainEvents_AcquiredImages_ImageProcessingProgressEventHandler handler)
         {
             // Enter sits outside the try so the finally only calls Exit once the lock is actually
             // held. Every add and remove method takes this same lock, which keeps the list, the
@@ -59,9 +59,9 @@ namespace BriteNo
                 // throws, nothing reaches the list.
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // Only this one delegate field is set, so this helper serves a single event kind
-                // and only the matching remove method can find it. A null obj0 leaves the field
+                // and only the matching remove method can find it. A null handler leaves the field
                 // null, and no remove method will ever match that helper.
-                helper.m_AcquiredImages_ImageProcessingProgressDelegate = obj0;
+                helper.m_AcquiredImages_ImageProcessingProgressDelegate = handler;
                 // The helper is added only after Advise succeeded, so the list never holds a
                 // helper without a cookie.
                 this.m_aEventSinkHelpers.Add(helper);
@@ -75,7 +75,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the add method above; the handler goes into m_Device_AsyncEventDelegate.
         /// </summary>
-        public void add_Device_AsyncEvent(_IVintaSoftTwainEvents_Device_AsyncEventEventHandler obj0)
+        public void add_Device_AsyncEvent(_IVintaSoftTwainEvents_Device_AsyncEventEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -86,7 +86,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_Device_AsyncEventDelegate = obj0;
+                helper.m_Device_AsyncEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -99,7 +99,7 @@ namespace BriteNo
         /// Same steps as the add method above; the handler goes into
         /// m_Device_ImageAcquiredDelegate.
         /// </summary>
-        public void add_Device_ImageAcquired(_IVintaSoftTwainEvents_Device_ImageAcquiredEventHandler obj0)
+        public void add_Device_ImageAcquired(_IVintaSoftTwainEvents_Device_ImageAcquiredEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -110,7 +110,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_Device_ImageAcquiredDelegate = obj0;
+                helper.m_Device_ImageAcquiredDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -123,7 +123,7 @@ namespace BriteNo
         /// Same steps as the add method above; the handler goes into
         /// m_Device_ImageAcquiringDelegate.
         /// </summary>
-        public void add_Device_ImageAcquiring(_IVintaSoftTwainEvents_Device_ImageAcquiringEventHandler obj0)
+        public void add_Device_ImageAcquiring(_IVintaSoftTwainEvents_Device_ImageAcquiringEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -134,7 +134,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_Device_ImageAcquiringDelegate = obj0;
+                helper.m_Device_ImageAcquiringDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -147,7 +147,7 @@ namespace BriteNo
         /// Same steps as the add method above; the handler goes into
         /// m_Device_ImageAcquiringProgressDelegate.
         /// </summary>
-        public void add_Device_ImageAcquiringProgress(_IVintaSoftTwainEvents_Device_ImageAcquiringProgressEventHandler obj0)
+        public void add_Device_ImageAcquiringProgress(_IVintaSoftTwainEvents_Device_ImageAcquiringProgressEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -158,7 +158,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_Device_ImageAcquiringProgressDelegate = obj0;
+                helper.m_Device_ImageAcquiringProgressDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -170,7 +170,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the add method above; the handler goes into m_Device_ScanCanceledDelegate.
         /// </summary>
-        public void add_Device_ScanCanceled(_IVintaSoftTwainEvents_Device_ScanCanceledEventHandler obj0)
+        public void add_Device_ScanCanceled(_IVintaSoftTwainEvents_Device_ScanCanceledEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -181,7 +181,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_Device_ScanCanceledDelegate = obj0;
+                helper.m_Device_ScanCanceledDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -194,7 +194,7 @@ namespace BriteNo
         /// Same steps as the add method above; the handler goes into
         /// m_Device_ScanCompletedDelegate.
         /// </summary>
-        public void add_Device_ScanCompleted(_IVintaSoftTwainEvents_Device_ScanCompletedEventHandler obj0)
+        public void add_Device_ScanCompleted(_IVintaSoftTwainEvents_Device_ScanCompletedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -205,7 +205,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_Device_ScanCompletedDelegate = obj0;
+                helper.m_Device_ScanCompletedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -217,7 +217,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the add method above; the handler goes into m_Device_ScanFailedDelegate.
         /// </summary>
-        public void add_Device_ScanFailed(_IVintaSoftTwainEvents_Device_ScanFailedEventHandler obj0)
+        public void add_Device_ScanFailed(_IVintaSoftTwainEvents_Device_ScanFailedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -228,7 +228,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_Device_ScanFailedDelegate = obj0;
+                helper.m_Device_ScanFailedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -240,7 +240,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the add method above; the handler goes into m_Device_ScanFinishedDelegate.
         /// </summary>
-        public void add_Device_ScanFinished(_IVintaSoftTwainEvents_Device_ScanFinishedEventHandler obj0)
+        public void add_Device_ScanFinished(_IVintaSoftTwainEvents_Device_ScanFinishedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -251,7 +251,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_Device_ScanFinishedDelegate = obj0;
+                helper.m_Device_ScanFinishedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -264,7 +264,7 @@ namespace BriteNo
         /// Same steps as the add method above; the handler goes into
         /// m_Device_UserInterfaceClosedDelegate.
         /// </summary>
-        public void add_Device_UserInterfaceClosed(_IVintaSoftTwainEvents_Device_UserInterfaceClosedEventHandler obj0)
+        public void add_Device_UserInterfaceClosed(_IVintaSoftTwainEvents_Device_UserInterfaceClosedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -275,7 +275,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_Device_UserInterfaceClosedDelegate = obj0;
+                helper.m_Device_UserInterfaceClosedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -288,7 +288,7 @@ namespace BriteNo
         /// Same steps as the add method above; the handler goes into
         /// m_DeviceManager_OpenedDeviceChangedDelegate.
         /// </summary>
-        public void add_DeviceManager_OpenedDeviceChanged(_IVintaSoftTwainEvents_DeviceManager_OpenedDeviceChangedEventHandler obj0)
+        public void add_DeviceManager_OpenedDeviceChanged(_IVintaSoftTwainEvents_DeviceManager_OpenedDeviceChangedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -299,7 +299,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_DeviceManager_OpenedDeviceChangedDelegate = obj0;
+                helper.m_DeviceManager_OpenedDeviceChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -312,7 +312,7 @@ namespace BriteNo
         /// Same steps as the add method above; the handler goes into
         /// m_DeviceManager_OpenedDeviceChangingDelegate.
         /// </summary>
-        public void add_DeviceManager_OpenedDeviceChanging(_IVintaSoftTwainEvents_DeviceManager_OpenedDeviceChangingEventHandler obj0)
+        public void add_DeviceManager_OpenedDeviceChanging(_IVintaSoftTwainEvents_DeviceManager_OpenedDeviceChangingEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -323,7 +323,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_DeviceManager_OpenedDeviceChangingDelegate = obj0;
+                helper.m_DeviceManager_OpenedDeviceChangingDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -335,7 +335,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the add method above; the handler goes into m_FtpUpload_CompletedDelegate.
         /// </summary>
-        public void add_FtpUpload_Completed(_IVintaSoftTwainEvents_FtpUpload_CompletedEventHandler obj0)
+        public void add_FtpUpload_Completed(_IVintaSoftTwainEvents_FtpUpload_CompletedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -346,7 +346,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_FtpUpload_CompletedDelegate = obj0;
+                helper.m_FtpUpload_CompletedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -359,7 +359,7 @@ namespace BriteNo
         /// Same steps as the add method above; the handler goes into
         /// m_FtpUpload_ProgressChangedDelegate.
         /// </summary>
-        public void add_FtpUpload_ProgressChanged(_IVintaSoftTwainEvents_FtpUpload_ProgressChangedEventHandler obj0)
+        public void add_FtpUpload_ProgressChanged(_IVintaSoftTwainEvents_FtpUpload_ProgressChangedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -370,7 +370,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_FtpUpload_ProgressChangedDelegate = obj0;
+                helper.m_FtpUpload_ProgressChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -383,7 +383,7 @@ namespace BriteNo
         /// Same steps as the add method above; the handler goes into
         /// m_FtpUpload_StatusChangedDelegate.
         /// </summary>
-        public void add_FtpUpload_StatusChanged(_IVintaSoftTwainEvents_FtpUpload_StatusChangedEventHandler obj0)
+        public void add_FtpUpload_StatusChanged(_IVintaSoftTwainEvents_FtpUpload_StatusChangedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -394,7 +394,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_FtpUpload_StatusChangedDelegate = obj0;
+                helper.m_FtpUpload_StatusChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -407,7 +407,7 @@ namespace BriteNo
         /// Same steps as the add method above; the handler goes into
         /// m_HttpUpload_CompletedDelegate.
         /// </summary>
-        public void add_HttpUpload_Completed(_IVintaSoftTwainEvents_HttpUpload_CompletedEventHandler obj0)
+        public void add_HttpUpload_Completed(_IVintaSoftTwainEvents_HttpUpload_CompletedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -418,7 +418,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_HttpUpload_CompletedDelegate = obj0;
+                helper.m_HttpUpload_CompletedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -431,7 +431,7 @@ namespace BriteNo
         /// Same steps as the add method above; the handler goes into
         /// m_HttpUpload_ProgressChangedDelegate.
         /// </summary>
-        public void add_HttpUpload_ProgressChanged(_IVintaSoftTwainEvents_HttpUpload_ProgressChangedEventHandler obj0)
+        public void add_HttpUpload_ProgressChanged(_IVintaSoftTwainEvents_HttpUpload_ProgressChangedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -442,7 +442,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_HttpUpload_ProgressChangedDelegate = obj0;
+                helper.m_HttpUpload_ProgressChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -455,7 +455,7 @@ namespace BriteNo
         /// Same steps as the add method above; the handler goes into
         /// m_HttpUpload_StatusChangedDelegate.
         /// </summary>
-        public void add_HttpUpload_StatusChanged(_IVintaSoftTwainEvents_HttpUpload_StatusChangedEventHandler obj0)
+        public void add_HttpUpload_StatusChanged(_IVintaSoftTwainEvents_HttpUpload_StatusChangedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -466,7 +466,7 @@ namespace BriteNo
                 }
                 _IVintaSoftTwainEvents_SinkHelper helper = new _IVintaSoftTwainEvents_SinkHelper();
                 this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
-                helper.m_HttpUpload_StatusChangedDelegate = obj0;
+                helper.m_HttpUpload_StatusChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally
@@ -496,10 +496,10 @@ namespace BriteNo
 
         /// <summary>
         /// Removes one subscription of this handler: the first helper, in subscription order, whose
-        /// delegate for this event equals obj0. Nothing happens when nothing is subscribed, when
-        /// obj0 is null, or when no helper holds an equal delegate.
+        /// delegate for this event equals handler. Nothing happens when nothing is subscribed, when
+        /// handler is null, or when no helper holds an equal delegate.
         /// </summary>
-        public void remove_AcquiredImages_ImageProcessingProgress(_IVintaSoftTwainEvents_AcquiredImages_ImageProcessingProgressEventHandler obj0)
+        public void remove_AcquiredImages_ImageProcessingProgress(_IVintaSoftTwainEvents_AcquiredImages_ImageProcessingProgressEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -518,7 +518,7 @@ namespace BriteNo
                         // delegates the whole invocation list. A new delegate built from the same
                         // method and instance therefore matches. Helpers made for other events
                         // hold null here and are skipped.
-                        if ((helper.m_AcquiredImages_ImageProcessingProgressDelegate != null) && helper.m_AcquiredImages_ImageProcessingProgressDelegate.Equals(obj0))
+                        if ((helper.m_AcquiredImages_ImageProcessingProgressDelegate != null) && helper.m_AcquiredImages_ImageProcessingProgressDelegate.Equals(handler))
                         {
                             // The helper leaves the list before Unadvise runs. If Unadvise throws,
                             // the helper is already out of the list.
@@ -553,7 +553,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_Device_AsyncEventDelegate.
         /// </summary>
-        public void remove_Device_AsyncEvent(_IVintaSoftTwainEvents_Device_AsyncEventEventHandler obj0)
+        public void remove_Device_AsyncEvent(_IVintaSoftTwainEvents_Device_AsyncEventEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -564,7 +564,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_AsyncEventDelegate != null) && helper.m_Device_AsyncEventDelegate.Equals(obj0))
+                        if ((helper.m_Device_AsyncEventDelegate != null) && helper.m_Device_AsyncEventDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -588,7 +588,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_Device_ImageAcquiredDelegate.
         /// </summary>
-        public void remove_Device_ImageAcquired(_IVintaSoftTwainEvents_Device_ImageAcquiredEventHandler obj0)
+        public void remove_Device_ImageAcquired(_IVintaSoftTwainEvents_Device_ImageAcquiredEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -599,7 +599,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ImageAcquiredDelegate != null) && helper.m_Device_ImageAcquiredDelegate.Equals(obj0))
+                        if ((helper.m_Device_ImageAcquiredDelegate != null) && helper.m_Device_ImageAcquiredDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -623,7 +623,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_Device_ImageAcquiringDelegate.
         /// </summary>
-        public void remove_Device_ImageAcquiring(_IVintaSoftTwainEvents_Device_ImageAcquiringEventHandler obj0)
+        public void remove_Device_ImageAcquiring(_IVintaSoftTwainEvents_Device_ImageAcquiringEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -634,7 +634,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ImageAcquiringDelegate != null) && helper.m_Device_ImageAcquiringDelegate.Equals(obj0))
+                        if ((helper.m_Device_ImageAcquiringDelegate != null) && helper.m_Device_ImageAcquiringDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -659,7 +659,7 @@ namespace BriteNo
         /// Same steps as the remove method above, matching on
         /// m_Device_ImageAcquiringProgressDelegate.
         /// </summary>
-        public void remove_Device_ImageAcquiringProgress(_IVintaSoftTwainEvents_Device_ImageAcquiringProgressEventHandler obj0)
+        public void remove_Device_ImageAcquiringProgress(_IVintaSoftTwainEvents_Device_ImageAcquiringProgressEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -670,7 +670,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ImageAcquiringProgressDelegate != null) && helper.m_Device_ImageAcquiringProgressDelegate.Equals(obj0))
+                        if ((helper.m_Device_ImageAcquiringProgressDelegate != null) && helper.m_Device_ImageAcquiringProgressDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -694,7 +694,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_Device_ScanCanceledDelegate.
         /// </summary>
-        public void remove_Device_ScanCanceled(_IVintaSoftTwainEvents_Device_ScanCanceledEventHandler obj0)
+        public void remove_Device_ScanCanceled(_IVintaSoftTwainEvents_Device_ScanCanceledEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -705,7 +705,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ScanCanceledDelegate != null) && helper.m_Device_ScanCanceledDelegate.Equals(obj0))
+                        if ((helper.m_Device_ScanCanceledDelegate != null) && helper.m_Device_ScanCanceledDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -729,7 +729,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_Device_ScanCompletedDelegate.
         /// </summary>
-        public void remove_Device_ScanCompleted(_IVintaSoftTwainEvents_Device_ScanCompletedEventHandler obj0)
+        public void remove_Device_ScanCompleted(_IVintaSoftTwainEvents_Device_ScanCompletedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -740,7 +740,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ScanCompletedDelegate != null) && helper.m_Device_ScanCompletedDelegate.Equals(obj0))
+                        if ((helper.m_Device_ScanCompletedDelegate != null) && helper.m_Device_ScanCompletedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -764,7 +764,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_Device_ScanFailedDelegate.
         /// </summary>
-        public void remove_Device_ScanFailed(_IVintaSoftTwainEvents_Device_ScanFailedEventHandler obj0)
+        public void remove_Device_ScanFailed(_IVintaSoftTwainEvents_Device_ScanFailedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -775,7 +775,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ScanFailedDelegate != null) && helper.m_Device_ScanFailedDelegate.Equals(obj0))
+                        if ((helper.m_Device_ScanFailedDelegate != null) && helper.m_Device_ScanFailedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -799,7 +799,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_Device_ScanFinishedDelegate.
         /// </summary>
-        public void remove_Device_ScanFinished(_IVintaSoftTwainEvents_Device_ScanFinishedEventHandler obj0)
+        public void remove_Device_ScanFinished(_IVintaSoftTwainEvents_Device_ScanFinishedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -810,7 +810,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_ScanFinishedDelegate != null) && helper.m_Device_ScanFinishedDelegate.Equals(obj0))
+                        if ((helper.m_Device_ScanFinishedDelegate != null) && helper.m_Device_ScanFinishedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -834,7 +834,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_Device_UserInterfaceClosedDelegate.
         /// </summary>
-        public void remove_Device_UserInterfaceClosed(_IVintaSoftTwainEvents_Device_UserInterfaceClosedEventHandler obj0)
+        public void remove_Device_UserInterfaceClosed(_IVintaSoftTwainEvents_Device_UserInterfaceClosedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -845,7 +845,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_Device_UserInterfaceClosedDelegate != null) && helper.m_Device_UserInterfaceClosedDelegate.Equals(obj0))
+                        if ((helper.m_Device_UserInterfaceClosedDelegate != null) && helper.m_Device_UserInterfaceClosedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -870,7 +870,7 @@ namespace BriteNo
         /// Same steps as the remove method above, matching on
         /// m_DeviceManager_OpenedDeviceChangedDelegate.
         /// </summary>
-        public void remove_DeviceManager_OpenedDeviceChanged(_IVintaSoftTwainEvents_DeviceManager_OpenedDeviceChangedEventHandler obj0)
+        public void remove_DeviceManager_OpenedDeviceChanged(_IVintaSoftTwainEvents_DeviceManager_OpenedDeviceChangedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -881,7 +881,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_DeviceManager_OpenedDeviceChangedDelegate != null) && helper.m_DeviceManager_OpenedDeviceChangedDelegate.Equals(obj0))
+                        if ((helper.m_DeviceManager_OpenedDeviceChangedDelegate != null) && helper.m_DeviceManager_OpenedDeviceChangedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -906,7 +906,7 @@ namespace BriteNo
         /// Same steps as the remove method above, matching on
         /// m_DeviceManager_OpenedDeviceChangingDelegate.
         /// </summary>
-        public void remove_DeviceManager_OpenedDeviceChanging(_IVintaSoftTwainEvents_DeviceManager_OpenedDeviceChangingEventHandler obj0)
+        public void remove_DeviceManager_OpenedDeviceChanging(_IVintaSoftTwainEvents_DeviceManager_OpenedDeviceChangingEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -917,7 +917,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_DeviceManager_OpenedDeviceChangingDelegate != null) && helper.m_DeviceManager_OpenedDeviceChangingDelegate.Equals(obj0))
+                        if ((helper.m_DeviceManager_OpenedDeviceChangingDelegate != null) && helper.m_DeviceManager_OpenedDeviceChangingDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -941,7 +941,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_FtpUpload_CompletedDelegate.
         /// </summary>
-        public void remove_FtpUpload_Completed(_IVintaSoftTwainEvents_FtpUpload_CompletedEventHandler obj0)
+        public void remove_FtpUpload_Completed(_IVintaSoftTwainEvents_FtpUpload_CompletedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -952,7 +952,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_FtpUpload_CompletedDelegate != null) && helper.m_FtpUpload_CompletedDelegate.Equals(obj0))
+                        if ((helper.m_FtpUpload_CompletedDelegate != null) && helper.m_FtpUpload_CompletedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -976,7 +976,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_FtpUpload_ProgressChangedDelegate.
         /// </summary>
-        public void remove_FtpUpload_ProgressChanged(_IVintaSoftTwainEvents_FtpUpload_ProgressChangedEventHandler obj0)
+        public void remove_FtpUpload_ProgressChanged(_IVintaSoftTwainEvents_FtpUpload_ProgressChangedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -987,7 +987,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_FtpUpload_ProgressChangedDelegate != null) && helper.m_FtpUpload_ProgressChangedDelegate.Equals(obj0))
+                        if ((helper.m_FtpUpload_ProgressChangedDelegate != null) && helper.m_FtpUpload_ProgressChangedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1011,7 +1011,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_FtpUpload_StatusChangedDelegate.
         /// </summary>
-        public void remove_FtpUpload_StatusChanged(_IVintaSoftTwainEvents_FtpUpload_StatusChangedEventHandler obj0)
+        public void remove_FtpUpload_StatusChanged(_IVintaSoftTwainEvents_FtpUpload_StatusChangedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -1022,7 +1022,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_FtpUpload_StatusChangedDelegate != null) && helper.m_FtpUpload_StatusChangedDelegate.Equals(obj0))
+                        if ((helper.m_FtpUpload_StatusChangedDelegate != null) && helper.m_FtpUpload_StatusChangedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1046,7 +1046,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_HttpUpload_CompletedDelegate.
         /// </summary>
-        public void remove_HttpUpload_Completed(_IVintaSoftTwainEvents_HttpUpload_CompletedEventHandler obj0)
+        public void remove_HttpUpload_Completed(_IVintaSoftTwainEvents_HttpUpload_CompletedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -1057,7 +1057,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_HttpUpload_CompletedDelegate != null) && helper.m_HttpUpload_CompletedDelegate.Equals(obj0))
+                        if ((helper.m_HttpUpload_CompletedDelegate != null) && helper.m_HttpUpload_CompletedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1081,7 +1081,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_HttpUpload_ProgressChangedDelegate.
         /// </summary>
-        public void remove_HttpUpload_ProgressChanged(_IVintaSoftTwainEvents_HttpUpload_ProgressChangedEventHandler obj0)
+        public void remove_HttpUpload_ProgressChanged(_IVintaSoftTwainEvents_HttpUpload_ProgressChangedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -1092,7 +1092,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_HttpUpload_ProgressChangedDelegate != null) && helper.m_HttpUpload_ProgressChangedDelegate.Equals(obj0))
+                        if ((helper.m_HttpUpload_ProgressChangedDelegate != null) && helper.m_HttpUpload_ProgressChangedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1116,7 +1116,7 @@ namespace BriteNo
         /// <summary>
         /// Same steps as the remove method above, matching on m_HttpUpload_StatusChangedDelegate.
         /// </summary>
-        public void remove_HttpUpload_StatusChanged(_IVintaSoftTwainEvents_HttpUpload_StatusChangedEventHandler obj0)
+        public void remove_HttpUpload_StatusChanged(_IVintaSoftTwainEvents_HttpUpload_StatusChangedEventHandler handler)
         {
             Monitor.Enter(this);
             try
@@ -1127,7 +1127,7 @@ namespace BriteNo
                     for (int i = 0; i < count; i++)
                     {
                         _IVintaSoftTwainEvents_SinkHelper helper = (_IVintaSoftTwainEvents_SinkHelper) this.m_aEventSinkHelpers[i];
-                        if ((helper.m_HttpUpload_StatusChangedDelegate != null) && helper.m_HttpUpload_StatusChangedDelegate.Equals(obj0))
+                        if ((helper.m_HttpUpload_StatusChangedDelegate != null) && helper.m_HttpUpload_StatusChangedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
